@@ -1,0 +1,56 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace POSOCXLib
+{
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed partial class _DPOSOCXEvents_SinkHelper : _DPOSOCXEvents
+    {
+        public int m_dwCookie;
+
+        internal _DPOSOCXEvents_SinkHelper()
+        {
+            m_dwCookie = 0;
+        }
+    }
+
+    internal sealed partial class _DPOSOCXEvents_EventProvider : _DPOSOCXEvents_Event, IDisposable
+    {
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        private ArrayList m_aEventSinkHelpers;
+        private IConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            IConnectionPoint connectionPoint = null;
+            Guid eventsGuid = new Guid(new byte[]
+            {
+                226, 238, 240, 52, 137, 132, 140, 75,
+                152, 54, 159, 68, 4, 237, 174, 96
+            });
+            // Looks up the connection point for the events interface named by this GUID; it stays
+            // null until Init runs.
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
+            // The sink list exists only after Init, so it is null before then.
+            m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public _DPOSOCXEvents_EventProvider(object connectionPointContainer)
+        {
+            // Throws InvalidCastException if the object is not a connection point container; Init
+            // is not called here.
+            m_ConnectionPointContainer = (IConnectionPointContainer)connectionPointContainer;
+        }
+
+        public void Dispose()
+        {
+            Finalize();
+            // Cleanup has already run, so the finalizer must not run it again.
+            GC.SuppressFinalize(this);
+        }
+    }
+}
