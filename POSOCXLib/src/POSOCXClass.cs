@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace POSOCXLib
 {
 	/// <summary>
-	/// TypeLibType 34 is FCanCreate | FControl: the class can be created directly and is registered
-	/// as an ActiveX control. ComImport means the runtime creates the object by this Guid through
+	/// The class can be created directly (FCanCreate) and is registered as an ActiveX control
+	/// (FControl). ComImport means the runtime creates the object by this Guid through
 	/// COM, so the Guid must match the registered control. ClassInterfaceType.None keeps .NET from
 	/// generating a class interface, so every call goes through the listed interfaces.
 	/// </summary>
-	[TypeLibType(((short)34))]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
 	[ComSourceInterfaces("POSOCXLib._DPOSOCXEvents\0\0")]
 	[Guid("805EAF5C-AD0D-4013-B225-F37B4544FA4F")]
 	[ClassInterface(ClassInterfaceType.None)]

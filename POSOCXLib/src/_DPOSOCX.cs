@@ -4,13 +4,13 @@ namespace POSOCXLib {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Flags 4112 are 0x1000 (dispatchable) plus 0x10 (hidden). Changing them changes how the
-    /// interface is exposed and how tools list it.
+    /// The interface is dispatchable and hidden. Changing these flags changes how the interface is
+    /// exposed and how tools list it.
     /// </summary>
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("FD790173-9316-4113-AE9B-2C1F66D9E7EF")]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DPOSOCX {
         /// <summary>
         /// PreserveSig keeps the control's own int result as the return value. A failure the

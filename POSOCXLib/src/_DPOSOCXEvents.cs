@@ -3,7 +3,7 @@ namespace POSOCXLib {
 
     [Guid("34F0EEE2-8489-4B8C-9836-9F4404EDAE60")]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DPOSOCXEvents {
     }
 
