@@ -7,7 +7,7 @@ namespace POSOCXLib
 {
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
-    public sealed partial class _DPOSOCXEvents_SinkHelper : _DPOSOCXEvents
+    public sealed class _DPOSOCXEvents_SinkHelper : _DPOSOCXEvents
     {
         public int m_dwCookie;
 
@@ -17,7 +17,7 @@ namespace POSOCXLib
         }
     }
 
-    internal sealed partial class _DPOSOCXEvents_EventProvider : _DPOSOCXEvents_Event, IDisposable
+    internal sealed class _DPOSOCXEvents_EventProvider : _DPOSOCXEvents_Event, IDisposable
     {
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -25,16 +25,9 @@ namespace POSOCXLib
 
         private void Init()
         {
-            IConnectionPoint connectionPoint = null;
-            Guid eventsGuid = new Guid(new byte[]
-            {
-                226, 238, 240, 52, 137, 132, 140, 75,
-                152, 54, 159, 68, 4, 237, 174, 96
-            });
-            // Looks up the connection point for the events interface named by this GUID; it stays
-            // null until Init runs.
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            m_ConnectionPoint = connectionPoint;
+            Guid eventsGuid = typeof(_DPOSOCXEvents).GUID;
+            // Looks up the connection point for the events interface; it stays null until Init runs.
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
             // The sink list exists only after Init, so it is null before then.
             m_aEventSinkHelpers = new ArrayList();
         }
