@@ -8,7 +8,7 @@ namespace Tests {
     using Stubs;
     using Xunit;
     
-    // One test a job of ../shared/jobs.md, through AxPOSOCX with the stand-in control attached.
+    // One test a job that the libraries offer, through AxPOSOCX with the stand-in control attached.
     public class JobTests {
         private readonly AxPOSOCX printer = new AxPOSOCX();
         
